@@ -9,7 +9,6 @@ namespace Core.RallaNex.Client.UIK
     using System.Data.SqlClient;
     using CoreFS.CA06;
     using Infragistics.Win;
-    using ET;
     #endregion
 
     #region 程序注释

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Core.RallaNex.Client.UIE.UIE041;
 using CoreFS.CA06;
-using Infragistics.Excel;
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -1,0 +1,37 @@
+// Stand-in for Infragistics.Win.UltraWinGrid.ExcelExport (not served by NuGet): writes the grid's
+// shown columns, with their captions, and its rows to a real .xls through NPOI.
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+
+namespace Infragistics.Win.UltraWinGrid.ExcelExport
+{
+    public class UltraGridExcelExporter : Component
+    {
+        public UltraGridExcelExporter() { }
+        public UltraGridExcelExporter(IContainer container) { container.Add(this); }
+
+        public void Export(UltraGrid grid, string fileName)
+        {
+            IWorkbook book = new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet("Sheet1");
+            DataGridViewColumn[] columns = grid.View.Columns.Cast<DataGridViewColumn>()
+                .Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToArray();
+            IRow header = sheet.CreateRow(0);
+            for (int i = 0; i < columns.Length; i++)
+                header.CreateCell(i).SetCellValue(columns[i].HeaderText);
+            int r = 1;
+            foreach (UltraGridRow row in grid.Rows)
+            {
+                IRow line = sheet.CreateRow(r++);
+                for (int i = 0; i < columns.Length; i++)
+                    line.CreateCell(i).SetCellValue(row.Cells[columns[i].Name].Text);
+            }
+            using (FileStream stream = File.Create(fileName))
+                book.Write(stream);
+        }
+    }
+}
