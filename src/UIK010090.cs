@@ -1503,6 +1503,7 @@ namespace Core.RallaNex.Client.UIK
             this.Controls.Add(this.ultraGroupBox1);
             this.Name = "UIK010090";
             this.Text = "反射率检验信息管理";
+            this.Load += new System.EventHandler(this.UIK010090_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).EndInit();
             this.ultraGroupBox1.ResumeLayout(false);
             this.ultraGroupBox1.PerformLayout();

@@ -21,6 +21,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum LabelPosition { Default, Top, LabelOnly }
     public enum RowLayoutStyle { None, ColumnLayout, GroupLayout }
     public enum RowSelectorNumberStyle { None, RowIndex, VisibleIndex }
+    public enum SortIndicator { None, Ascending, Descending }
     public enum ScrollBounds { Default, ScrollToFill }
     public enum ScrollStyle { Default, Immediate }
     public enum ViewStyleBand { Default, OutlookGroupBy }
@@ -62,6 +63,11 @@ namespace Infragistics.Win.UltraWinGrid
             IsUnbound = unboundIndex >= 0;
             Header = new ColumnHeader { Caption = key };
             RowLayoutColumnInfo = new RowLayoutColumnInfo();
+        }
+        public UltraGridColumn(string key, int unboundIndex, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden)
+            : this(key, unboundIndex)
+        {
+            Hidden = hidden;
         }
 
         public string Key { get; private set; }
@@ -276,7 +282,7 @@ namespace Infragistics.Win.UltraWinGrid
             View.AllowUserToDeleteRows = false;
             View.RowHeadersWidth = 30;
             Controls.Add(View);
-            View.CurrentCellDirtyStateChanged += View_CurrentCellDirtyStateChanged;
+            View.CellContentClick += View_CellContentClick;
             View.CurrentCellChanged += View_CurrentCellChanged;
             View.DataError += (s, e) => e.ThrowException = false;
         }
@@ -313,7 +319,7 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 DataSet set = dataSource as DataSet;
-                if (set == null) return dataSource as DataTable;
+                if (set == null || set.Tables.Count == 0) return dataSource as DataTable;
                 return string.IsNullOrEmpty(dataMember) ? set.Tables[0] : set.Tables[dataMember];
             }
         }
@@ -322,7 +328,17 @@ namespace Infragistics.Win.UltraWinGrid
         private void Bind()
         {
             DataTable table = Table;
+            DataSet set = dataSource as DataSet;
+            if (set != null && table == null)
+            {
+                // A data set still initializing adds its tables later,
+                set.Tables.CollectionChanged -= Tables_CollectionChanged;
+                set.Tables.CollectionChanged += Tables_CollectionChanged;
+            }
             if (initializing || table == null) return;
+            // So is a table still initializing its columns.
+            table.Columns.CollectionChanged -= Tables_CollectionChanged;
+            table.Columns.CollectionChanged += Tables_CollectionChanged;
             if (layout.Bands.Count == 0) layout.BandsSerializer.Add(new UltraGridBand(table.TableName, -1));
             UltraGridBand band = layout.Bands[0];
             foreach (DataColumn column in table.Columns)
@@ -356,15 +372,17 @@ namespace Infragistics.Win.UltraWinGrid
             View.DataSource = table;
         }
 
-        private void View_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        private void Tables_CollectionChanged(object sender, CollectionChangeEventArgs e) { Bind(); }
+
+        // A click (or the space bar) on a check cell toggles it: commit it and tell the screen.
+        private void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (!View.IsCurrentCellDirty) return;
-            if (View.CurrentCell is DataGridViewCheckBoxCell)
-                View.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            if (!(View.CurrentCell is DataGridViewCheckBoxCell) || View.CurrentCell.ReadOnly) return;
+            View.EndEdit();
             if (CellChange != null)
             {
                 UltraGridRow row = new UltraGridRow(this, View.CurrentRow);
-                CellChange(this, new CellEventArgs(row.Cells[View.Columns[View.CurrentCell.ColumnIndex].Name]));
+                CellChange(this, new CellEventArgs(row.Cells[View.Columns[e.ColumnIndex].Name]));
             }
         }
 
