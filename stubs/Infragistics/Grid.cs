@@ -61,7 +61,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             Key = key;
             IsUnbound = unboundIndex >= 0;
-            Header = new ColumnHeader { Caption = key };
+            Header = new ColumnHeader();
             RowLayoutColumnInfo = new RowLayoutColumnInfo();
         }
         public UltraGridColumn(string key, int unboundIndex, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden)
@@ -359,7 +359,7 @@ namespace Infragistics.Win.UltraWinGrid
                 view.Name = column.Key;
                 view.ValueType = type;
                 view.DataPropertyName = bound ? column.Key : null;
-                view.HeaderText = column.Header.Caption;
+                view.HeaderText = column.Header.Caption ?? (bound ? table.Columns[column.Key].Caption : column.Key);
                 view.Visible = !column.Hidden;
                 view.ReadOnly = readOnly || column.CellActivation == Activation.NoEdit;
                 view.DefaultCellStyle.Format = column.Format;
