@@ -262,14 +262,29 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
+    // Entering the new row adds a row to the table and moves onto it, as UltraGrid's add row does.
+    // (Mono's own new row breaks when bound; it is also entered when the first row is put into an
+    // empty table before the view shows that row: nothing is added then.)
+    internal class GridView : DataGridView
+    {
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            DataTable table = (DataTable)DataSource;
+            if (table.DefaultView.Count != Rows.Count - 1) return;
+            int column = CurrentCell.ColumnIndex;
+            table.Rows.Add(table.NewRow());
+            CurrentCell = Rows[Rows.Count - 2].Cells[column];
+        }
+    }
+
     public class UltraGrid : Panel, ISupportInitialize
     {
-        internal readonly DataGridView View = new DataGridView();
+        internal readonly DataGridView View = new GridView();
         private readonly UltraGridLayout layout = new UltraGridLayout();
         private object dataSource;
         private string dataMember;
         private bool initializing;
-        private int activeIndex = -1;
+        private DataGridViewRow activeRow;
 
         public event CellEventHandler CellChange;
         public event EventHandler AfterRowActivate;
@@ -368,7 +383,7 @@ namespace Infragistics.Win.UltraWinGrid
                 View.Columns.Add(view);
             }
             View.AllowUserToAddRows = layout.Override.AllowAddNew == AllowAddNew.Yes;
-            activeIndex = -1;
+            activeRow = null;
             View.DataSource = table;
         }
 
@@ -388,10 +403,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void View_CurrentCellChanged(object sender, EventArgs e)
         {
-            int index = View.CurrentCell == null ? -1 : View.CurrentCell.RowIndex;
-            if (index == activeIndex) return;
-            activeIndex = index;
-            if (index >= 0 && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
+            DataGridViewRow row = View.CurrentRow;
+            if (row == activeRow) return;
+            activeRow = row;
+            if (ActiveRow != null && AfterRowActivate != null) AfterRowActivate(this, EventArgs.Empty);
         }
     }
 
@@ -411,7 +426,8 @@ namespace Infragistics.Win.UltraWinGrid
         public object Value
         {
             get { return SelectedValue; }
-            set { SelectedValue = value; }
+            // null clears the choice; a bound list takes the first -1 back to its position.
+            set { if (value == null) SelectedIndex = SelectedIndex = -1; else SelectedValue = value; }
         }
 
         public void BeginInit() { }
