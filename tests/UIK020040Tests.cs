@@ -128,17 +128,14 @@ namespace Tests
             string batch = Insert("");
             string file = Path.Combine(Path.GetTempPath(), batch + ".xls");
             string[] hidden = { "SELECT_ITEM", "ORD_WGT", "STATUS_CD", "SM_CFNM", "INGR_DEC_GRD", "ORD_FL", "BZ" };
-            bool shown = false;
             var messages = Ui.Run(() =>
             {
                 T screen = Ui.Open<T>();
                 UltraGrid grid = Query(screen, batch);
                 screen.ToolBar_Click(null, "Export");
-                shown = hidden.All(c => !grid.DisplayLayout.Bands[0].Columns[c].Hidden);
+                Assert.All(hidden, c => Assert.False(grid.DisplayLayout.Bands[0].Columns[c].Hidden));
             }, file);
-            // Mono 6.8 cannot open a document with Process.Start (mono/mono#17204): the screen shows that error and skips the restore.
-            if (messages.Count == 0) Assert.True(shown);
-            else Assert.StartsWith("System.ComponentModel.Win32Exception", Assert.Single(messages));
+            Assert.Empty(messages);
             using (FileStream stream = File.OpenRead(file))
             {
                 ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);

@@ -1,8 +1,10 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.ExcelExport (not served by NuGet): writes the grid's
 // shown columns, with their captions, and its rows to a real .xls through NPOI.
+using System;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -32,6 +34,12 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
             }
             using (FileStream stream = File.Create(fileName))
                 book.Write(stream);
+            // Mono 6.8 hands a document on to xdg-open only when the file is executable
+            // (mono/mono#17204); the screens open the exported file with Process.Start.
+            if (Environment.OSVersion.Platform == PlatformID.Unix) chmod(fileName, 484); // rwxr--r--
         }
+
+        [DllImport("libc")]
+        private static extern int chmod(string path, int mode);
     }
 }
