@@ -51,7 +51,7 @@ namespace Tests
 
         private static int Find(UltraGrid grid, string column, string value)
         {
-            return grid.Rows.Single(r => r.Cells[column].Text == value).Index;
+            return grid.Rows.Single(r => r.Cells[column].Text == value).VisibleIndex;
         }
 
         private static void Lube(string id, params string[] subs)

@@ -236,7 +236,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public CellsCollection Cells { get { return new CellsCollection(this); } }
         public int VisibleIndex { get { return View.Index; } }
-        public int Index { get { return View.Index; } }
 
         /// <summary>The row's colours; setting BackColor colours the shown row.</summary>
         public Appearance Appearance
