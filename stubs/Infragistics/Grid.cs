@@ -345,14 +345,13 @@ namespace Infragistics.Win.UltraWinGrid
             DataSet set = dataSource as DataSet;
             if (set != null && table == null)
             {
-                // A data set still initializing adds its tables later,
-                set.Tables.CollectionChanged -= Tables_CollectionChanged;
-                set.Tables.CollectionChanged += Tables_CollectionChanged;
+                // A data set still initializing adds its tables later, and a table its columns: bind again then.
+                set.Tables.CollectionChanged -= Source_CollectionChanged;
+                set.Tables.CollectionChanged += Source_CollectionChanged;
             }
             if (initializing || table == null) return;
-            // So is a table still initializing its columns.
-            table.Columns.CollectionChanged -= Tables_CollectionChanged;
-            table.Columns.CollectionChanged += Tables_CollectionChanged;
+            table.Columns.CollectionChanged -= Source_CollectionChanged;
+            table.Columns.CollectionChanged += Source_CollectionChanged;
             if (layout.Bands.Count == 0) layout.BandsSerializer.Add(new UltraGridBand(table.TableName, -1));
             UltraGridBand band = layout.Bands[0];
             foreach (DataColumn column in table.Columns)
@@ -386,7 +385,7 @@ namespace Infragistics.Win.UltraWinGrid
             View.DataSource = table;
         }
 
-        private void Tables_CollectionChanged(object sender, CollectionChangeEventArgs e) { Bind(); }
+        private void Source_CollectionChanged(object sender, CollectionChangeEventArgs e) { Bind(); }
 
         // A click (or the space bar) on a check cell toggles it: commit it and tell the screen.
         private void View_CellContentClick(object sender, DataGridViewCellEventArgs e)
