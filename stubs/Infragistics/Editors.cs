@@ -37,7 +37,7 @@ namespace Infragistics.Win.UltraWinEditors
         public string FormatString
         {
             get { return CustomFormat; }
-            set { CustomFormat = value; Format = DateTimePickerFormat.Custom; }
+            set { CustomFormat = value; if (!string.IsNullOrEmpty(value)) Format = DateTimePickerFormat.Custom; }
         }
         public new object Value
         {

@@ -34,8 +34,10 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
             }
             using (FileStream stream = File.Create(fileName))
                 book.Write(stream);
-            // Mono 6.8 hands a document on to xdg-open only when the file is executable
-            // (mono/mono#17204); the screens open the exported file with Process.Start.
+            // The screens open the exported file with Process.Start. Mono 6.8 throws "Access denied"
+            // on a file that is not executable (mono/mono#17204); on an executable one it tries to run
+            // the file itself, which fails in the child, so Start returns and the screen goes on, but
+            // nothing opens the file.
             if (Environment.OSVersion.Platform == PlatformID.Unix) chmod(fileName, 484); // rwxr--r--
         }
 
