@@ -23,7 +23,8 @@ namespace Core.RallaNex.Client.UIK
     {
         /// <summary>
         /// When a sample is ticked, clears the tick on every row with a different OLD_SAMPL_NO, so
-        /// rows sharing the ticked sample number keep theirs. Unticking changes nothing.
+        /// rows sharing the ticked sample number keep theirs, and fills the detail fields from the
+        /// ticked row. Unticking changes nothing.
         /// </summary>
         private void ultraGrid1_CellChange(object sender, CellEventArgs e)
         {
@@ -36,32 +37,29 @@ namespace Core.RallaNex.Client.UIK
                     int irow_count = ultraGrid1.Rows.Count;
                     for (int i = 0; i < irow_count; i++)
                     {
-                        // The detail fields are filled only inside this branch. If every row
-                        // shares the ticked sample number, they keep their previous values.
                         if (ultraGrid1.Rows[i].Cells["OLD_SAMPL_NO"].Text != cell_sample_title)
                         {
-                            UltraGrid grid = (UltraGrid)sender;
-                            this.coil_no_index = grid.ActiveRow.VisibleIndex;
                             this.ultraGrid1.Rows[i].Cells["SELECT_ITEM"].Value = false;
-
-                            string sample_no = this.ultraGrid1.Rows[coil_no_index].Cells["OLD_SAMPL_NO"].Text.Trim();
-                            // Batch is the sample number up to its last '-', e.g. "A12-3-1" gives
-                            // "A12-3". Without a '-', LastIndexOf returns -1 and Substring throws.
-                            this.ultraTextC_PIHAO.Text = sample_no.Substring(0, sample_no.LastIndexOf('-'));
-                            this.ultraTextORD_WTH.Text = this.ultraGrid1.Rows[coil_no_index].Cells["H_ORD_WTH"].Text.Trim();
-                            this.ultraTextORD_THK.Text = this.ultraGrid1.Rows[coil_no_index].Cells["H_ORD_THK"].Text.Trim();
-                            // Only an ORD_FL of exactly "1" shows the order label; any other value
-                            // leaves the field empty.
-                            this.ultraTextORD_FL.Text = this.ultraGrid1.Rows[coil_no_index].Cells["ORD_FL"].Text.Trim().Equals("1") ? "订单" : "";
-                            this.ultraTextACT_WTH.Text = this.ultraGrid1.Rows[coil_no_index].Cells["H_ORD_WTH"].Text.Trim();
-                            this.ultraTextACT_THK.Text = this.ultraGrid1.Rows[coil_no_index].Cells["COIL_THK"].Text.Trim();
-                            this.ultraTextH_COILNO.Text = this.ultraGrid1.Rows[coil_no_index].Cells["COIL_NO"].Text.Trim();
-                            this.ultraTextH_WGT.Text = this.ultraGrid1.Rows[coil_no_index].Cells["COIL_WGT"].Text.Trim();
-                            this.ultraTextpaihao.Text = this.ultraGrid1.Rows[coil_no_index].Cells["STL_GRD"].Text.Trim();
-                            this.ultraTextc_paihao.Text = this.ultraGrid1.Rows[coil_no_index].Cells["C_SPEC_STL_GRD"].Text.Trim();
-                            this.ultraTextEditor17.Text = this.ultraGrid1.Rows[coil_no_index].Cells["SM_CFNM"].Text.Trim();
                         }
                     }
+
+                    this.coil_no_index = e.Cell.Row.Index;
+                    string sample_no = this.ultraGrid1.Rows[coil_no_index].Cells["OLD_SAMPL_NO"].Text.Trim();
+                    // Batch is the sample number up to its last '-', e.g. "A12-3-1" gives
+                    // "A12-3"; a sample number without a '-' is the batch itself.
+                    this.ultraTextC_PIHAO.Text = sample_no.LastIndexOf('-') < 0 ? sample_no : sample_no.Substring(0, sample_no.LastIndexOf('-'));
+                    this.ultraTextORD_WTH.Text = this.ultraGrid1.Rows[coil_no_index].Cells["H_ORD_WTH"].Text.Trim();
+                    this.ultraTextORD_THK.Text = this.ultraGrid1.Rows[coil_no_index].Cells["H_ORD_THK"].Text.Trim();
+                    // Only an ORD_FL of exactly "1" shows the order label; any other value
+                    // leaves the field empty.
+                    this.ultraTextORD_FL.Text = this.ultraGrid1.Rows[coil_no_index].Cells["ORD_FL"].Text.Trim().Equals("1") ? "订单" : "";
+                    this.ultraTextACT_WTH.Text = this.ultraGrid1.Rows[coil_no_index].Cells["H_ORD_WTH"].Text.Trim();
+                    this.ultraTextACT_THK.Text = this.ultraGrid1.Rows[coil_no_index].Cells["COIL_THK"].Text.Trim();
+                    this.ultraTextH_COILNO.Text = this.ultraGrid1.Rows[coil_no_index].Cells["COIL_NO"].Text.Trim();
+                    this.ultraTextH_WGT.Text = this.ultraGrid1.Rows[coil_no_index].Cells["COIL_WGT"].Text.Trim();
+                    this.ultraTextpaihao.Text = this.ultraGrid1.Rows[coil_no_index].Cells["STL_GRD"].Text.Trim();
+                    this.ultraTextc_paihao.Text = this.ultraGrid1.Rows[coil_no_index].Cells["C_SPEC_STL_GRD"].Text.Trim();
+                    this.ultraTextEditor17.Text = this.ultraGrid1.Rows[coil_no_index].Cells["SM_CFNM"].Text.Trim();
                 }
             }
         }

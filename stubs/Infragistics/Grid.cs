@@ -235,6 +235,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridRow(UltraGrid grid, DataGridViewRow view) { Grid = grid; View = view; }
 
         public CellsCollection Cells { get { return new CellsCollection(this); } }
+        public int Index { get { return View.Index; } }
         public int VisibleIndex { get { return View.Index; } }
 
         /// <summary>The row's colours; setting BackColor colours the shown row.</summary>
