@@ -11,9 +11,20 @@ namespace UIK.UIK02
         /// <summary>Each plan batch as { first plan day yyyyMMdd, batch no }.</summary>
         public ArrayList queryRollManaNo()
         {
+            return List("UIK020040.queryRollManaNo");
+        }
+
+        /// <summary>Each plan status in use as { status, status }.</summary>
+        public ArrayList queryRollStatus()
+        {
+            return List("UIK020040.queryRollStatus");
+        }
+
+        private static ArrayList List(string key)
+        {
             ArrayList list = new ArrayList();
             using (NpgsqlConnection connection = Statement.Open())
-                foreach (DataRow row in Statement.Query(Statement.Command(connection, "UIK020040.queryRollManaNo")).Rows)
+                foreach (DataRow row in Statement.Query(Statement.Command(connection, key)).Rows)
                     list.Add(new string[] { row[0].ToString(), row[1].ToString() });
             return list;
         }

@@ -277,7 +277,7 @@ namespace Core.RallaNex.Client.UIK
         {
             //表格数据查询
             CoreClientParam param = new CoreClientParam();
-            // A single server call fills both the plan batch and the status combos.
+            // One server call fills the plan batch combo, a second the status combo.
             param.ServerName = "UIK.UIK02.UIK020040";
             param.MethodName = "queryRollManaNo";
             param = ExecuteNonQuery(param, CoreInvokeType.Internal);
@@ -301,8 +301,8 @@ namespace Core.RallaNex.Client.UIK
                 ultraComboEditor1.Items.AddRange(valueaitem);
             }
 
-            // This reads the same ReturnObject as above, so ultraComboEditor4 receives exactly the
-            // items given to ultraComboEditor1.
+            param.MethodName = "queryRollStatus";
+            param = ExecuteNonQuery(param, CoreInvokeType.Internal);
             ArrayList list1 = (ArrayList)param.ReturnObject;
             if (list1 != null)
             {
@@ -354,37 +354,42 @@ namespace Core.RallaNex.Client.UIK
                     // Auto-fit is turned off for the export and set back to ResizeAllColumns
                     // afterwards.
                     ultraGrid1.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.None;
-                    ultraGridExcelExporter1.Export(ultraGrid1, fName);
-                    // Opens the exported file with whatever program the system associates with its
-                    // extension.
-                    System.Diagnostics.Process.Start(fName);
-                    // The restore runs only after both the export and the opening of the file
-                    // succeed; if either throws, the catch skips it and the columns stay hidden
-                    // until a later export completes.
-                    ultraGrid1.BeginUpdate();
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["SELECT_ITEM"].Hidden = false;//隐藏的属性显示出来
-                    // SEQ is not hidden above but is shown here, so after every export SEQ is
-                    // visible whatever its state before.
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["SEQ"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["ORD_WGT"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["INSTR_COIL_INDIA"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["INSTR_COIL_OUTDIA"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["INSTR_COIL_LEN"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["H_ORD_LEN"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["H_ORD_INDIA"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["H_ORD_OUTDIA"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["C_EXTSHAPE_REQ"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["ACID_PROD_PATH"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["SM_CFNM"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["STATUS_CD"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["INGR_YN"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["INGR_DEC_GRD"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["ORD_FL"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["C_COIL_LOAD_LOC"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["ACT_WGT"].Hidden = false;
-                    ultraGrid1.DisplayLayout.Bands[0].Columns["BZ"].Hidden = false;
-                    ultraGrid1.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
-                    ultraGrid1.EndUpdate();
+                    try
+                    {
+                        ultraGridExcelExporter1.Export(ultraGrid1, fName);
+                        // Opens the exported file with whatever program the system associates with its
+                        // extension.
+                        System.Diagnostics.Process.Start(fName);
+                    }
+                    finally
+                    {
+                        // The restore runs whether or not the export and the opening of the file
+                        // succeed; a failure is then shown by the catch.
+                        ultraGrid1.BeginUpdate();
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["SELECT_ITEM"].Hidden = false;//隐藏的属性显示出来
+                        // SEQ is not hidden above but is shown here, so after every export SEQ is
+                        // visible whatever its state before.
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["SEQ"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["ORD_WGT"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["INSTR_COIL_INDIA"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["INSTR_COIL_OUTDIA"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["INSTR_COIL_LEN"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["H_ORD_LEN"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["H_ORD_INDIA"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["H_ORD_OUTDIA"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["C_EXTSHAPE_REQ"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["ACID_PROD_PATH"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["SM_CFNM"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["STATUS_CD"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["INGR_YN"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["INGR_DEC_GRD"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["ORD_FL"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["C_COIL_LOAD_LOC"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["ACT_WGT"].Hidden = false;
+                        ultraGrid1.DisplayLayout.Bands[0].Columns["BZ"].Hidden = false;
+                        ultraGrid1.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+                        ultraGrid1.EndUpdate();
+                    }
                 }
             }
             catch (Exception oe)
@@ -402,8 +407,8 @@ namespace Core.RallaNex.Client.UIK
             // The default button is No, so pressing Enter on the prompt cancels the print.
             if (MessageBox.Show("您确认流程卡打印信息？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
-                // A negative index means no coil is selected; the field starts at -1, so printing
-                // before any selection only shows the reminder.
+                // A negative index means no coil is selected; the field is -1 until a coil is ticked
+                // after the last query, so printing before that only shows the reminder.
                 if (coil_no_index >= 0)
                 {
                     string ord_thk = "";
@@ -528,9 +533,10 @@ namespace Core.RallaNex.Client.UIK
             // status narrows the query.
             if (pihao == "") xujuan = true;
 
-            // Rows from the previous query are removed first, so the table and grid hold only this
-            // result before the colour loop indexes them.
+            // Rows from the previous query, and the coil ticked among them, are dropped first, so
+            // the table and grid hold only this result before the colour loop indexes them.
             dataSet1.Tables[0].Clear();
+            coil_no_index = -1;
 
             //表格数据查询
             CoreClientParam param = new CoreClientParam();
@@ -553,10 +559,11 @@ namespace Core.RallaNex.Client.UIK
                 Color newcolor = Color.FromArgb(255, 255, 255);
 
                 string status_cd001 = rows[i]["STATUS_CD"].ToString().Trim();
-                // Double.Parse throws on an empty or non-numeric width, which leaves DoQuery at
-                // that row, so it and all later rows keep their previous colour.
-                double coil_width = Double.Parse(rows[i]["COIL_WTH"].ToString().Trim());
-                double ord_width = Double.Parse(rows[i]["ORD_WTH"].ToString().Trim());
+                // An empty or non-numeric width reads as NaN, so the width check below does not
+                // apply to that row.
+                double coil_width, ord_width;
+                if (!Double.TryParse(rows[i]["COIL_WTH"].ToString().Trim(), out coil_width)) coil_width = Double.NaN;
+                if (!Double.TryParse(rows[i]["ORD_WTH"].ToString().Trim(), out ord_width)) ord_width = Double.NaN;
                 string ingr_dec_grd = rows[i]["INGR_DEC_GRD"].ToString().Trim();
 
                 // Status decides the colour first; the width check only applies to coils in

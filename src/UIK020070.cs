@@ -272,7 +272,7 @@ namespace Core.RallaNex.Client.UIK
             CP.ServerName = "UIK.UIK02.UIK020060";
             CP.MethodName = "queryRollManaNo";
             CP = ExecuteNonQuery(CP, CoreInvokeType.Internal);
-            // One server call feeds both combos. Each entry is a string array and only element 1
+            // One server call feeds each combo. Each entry is a string array and only element 1
             // is used, as both value and display text, so every entry needs at least two elements.
             ArrayList al = (ArrayList) CP.ReturnObject;
             // A null result leaves the combo without items, and the form still loads.
@@ -291,8 +291,8 @@ namespace Core.RallaNex.Client.UIK
                 this.ultraComboEditor1.Items.AddRange(items);
             }
             
-            // This reads the same result as above, so ultraComboEditor4 gets the same list as
-            // ultraComboEditor1.
+            CP.MethodName = "queryRollStatus";
+            CP = ExecuteNonQuery(CP, CoreInvokeType.Internal);
             ArrayList al2 = (ArrayList)CP.ReturnObject;
             if (al2 != null)
             {
@@ -349,37 +349,43 @@ namespace Core.RallaNex.Client.UIK
 
                     // Hidden columns are left out of the file, which is why the hide step must
                     // come first.
-                    ultraGridExcelExporter1.Export(ultraGrid1, exporFilePath);
+                    try
+                    {
+                        ultraGridExcelExporter1.Export(ultraGrid1, exporFilePath);
 
-                    // This example uses the Process class to open an Excel Worksheet directly from the code. 
-                    System.Diagnostics.Process.Start(exporFilePath);
-                    // The restore runs between BeginUpdate and EndUpdate so the grid repaints
-                    // once, not once per column.
-                    this.ultraGrid1.BeginUpdate();
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["SELECT_ITEM"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["SEQ"].Hidden = false;
+                        // This example uses the Process class to open an Excel Worksheet directly from the code. 
+                        System.Diagnostics.Process.Start(exporFilePath);
+                    }
+                    finally
+                    {
+                        // The restore runs even when the export or the opening fails, between
+                        // BeginUpdate and EndUpdate so the grid repaints once, not once per column.
+                        this.ultraGrid1.BeginUpdate();
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["SELECT_ITEM"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["SEQ"].Hidden = false;
 
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["ORD_WGT"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["INSTR_COIL_INDIA"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["INSTR_COIL_OUTDIA"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["INSTR_COIL_LEN"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["H_ORD_LEN"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["H_ORD_INDIA"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["H_ORD_OUTDIA"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["C_EXTSHAPE_REQ"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["ACID_PROD_PATH"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["SM_CFNM"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["STATUS_CD"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["INGR_YN"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["INGR_DEC_GRD"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["ORD_FL"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["C_COIL_LOAD_LOC"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["ACT_WGT"].Hidden = false;
-                    this.ultraGrid1.DisplayLayout.Bands[0].Columns["BZ"].Hidden = false;
-                    // This returns to the on-screen layout, where the last column is stretched to
-                    // fill the grid.
-                    this.ultraGrid1.DisplayLayout.AutoFitStyle = AutoFitStyle.ExtendLastColumn;
-                    this.ultraGrid1.EndUpdate();
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["ORD_WGT"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["INSTR_COIL_INDIA"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["INSTR_COIL_OUTDIA"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["INSTR_COIL_LEN"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["H_ORD_LEN"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["H_ORD_INDIA"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["H_ORD_OUTDIA"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["C_EXTSHAPE_REQ"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["ACID_PROD_PATH"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["SM_CFNM"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["STATUS_CD"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["INGR_YN"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["INGR_DEC_GRD"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["ORD_FL"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["C_COIL_LOAD_LOC"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["ACT_WGT"].Hidden = false;
+                        this.ultraGrid1.DisplayLayout.Bands[0].Columns["BZ"].Hidden = false;
+                        // This returns to the on-screen layout, where the last column is stretched to
+                        // fill the grid.
+                        this.ultraGrid1.DisplayLayout.AutoFitStyle = AutoFitStyle.ExtendLastColumn;
+                        this.ultraGrid1.EndUpdate();
+                    }
                 }
 
             }
@@ -403,8 +409,8 @@ namespace Core.RallaNex.Client.UIK
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) ==
                 DialogResult.Yes)
             {
-                // coil_no_index starts at -1. Printing needs a non-negative index into
-                // ultraGrid1.Rows; otherwise the user is asked to pick a coil.
+                // coil_no_index is -1 until a coil is ticked after the last query. Printing needs a
+                // non-negative index into ultraGrid1.Rows; otherwise the user is asked to pick a coil.
                 if (coil_no_index >= 0)
                 {
                     string ORD_THK = "";
@@ -517,8 +523,10 @@ namespace Core.RallaNex.Client.UIK
             // server parameter.
             if (rollManaNo == "") is_null_b = true;
             // The table is cleared first so a new query replaces the previous result instead of
-            // appending to it, and an empty result leaves an empty grid.
+            // appending to it, and an empty result leaves an empty grid. A coil ticked in the
+            // previous result is no longer chosen.
             this.dataSet1.Tables[0].Clear();
+            this.coil_no_index = -1;
             CoreClientParam cp = new CoreClientParam();
             cp.ServerName = "UIK.UIK02.UIK020060";
             cp.MethodName = "queryRollPlan";
@@ -534,11 +542,11 @@ namespace Core.RallaNex.Client.UIK
                 // width at least the ordered width.
                 Color color_data = Color.FromArgb(255, 255, 255);
                 string status_cd = drs[i]["STATUS_CD"].ToString().Trim();
-                // Both widths must parse as numbers on every row. An empty or non-numeric value
-                // makes Double.Parse throw, and DoQuery has no catch, so colouring stops part way.
-                // Parsing follows the current culture's decimal separator.
-                Double COIL_WTH = Double.Parse(drs[i]["COIL_WTH"].ToString().Trim());
-                Double ORD_WTH = Double.Parse(drs[i]["ORD_WTH"].ToString().Trim());
+                // An empty or non-numeric width reads as NaN, so the width checks below do not
+                // apply to that row. Parsing follows the current culture's decimal separator.
+                Double COIL_WTH, ORD_WTH;
+                if (!Double.TryParse(drs[i]["COIL_WTH"].ToString().Trim(), out COIL_WTH)) COIL_WTH = Double.NaN;
+                if (!Double.TryParse(drs[i]["ORD_WTH"].ToString().Trim(), out ORD_WTH)) ORD_WTH = Double.NaN;
                 string INGR_DEC_GRD = drs[i]["INGR_DEC_GRD"].ToString().Trim();
                 // Statuses are compared exactly after trimming, so any other spelling falls
                 // through to the grade check at the end.

@@ -53,14 +53,17 @@ namespace Tests
             Ui.Run(() =>
             {
                 T screen = Ui.Open<T>();
-                foreach (string combo in new[] { "ultraComboEditor1", "ultraComboEditor4" })
-                    Assert.Contains(batch, Ui.Get<UltraComboEditor>(screen, combo).Items.Cast<ValueListItem>().Select(i => i.DisplayText));
+                Assert.Contains(batch, Ui.Get<UltraComboEditor>(screen, "ultraComboEditor1").Items.Cast<ValueListItem>().Select(i => i.DisplayText));
+                string[] statuses = Ui.Get<UltraComboEditor>(screen, "ultraComboEditor4").Items.Cast<ValueListItem>().Select(i => i.DisplayText).ToArray();
+                Assert.Contains("轧制进行", statuses);
+                Assert.DoesNotContain(batch, statuses);
             });
         }
 
         public static void QueryRefusesThenColoursRows<T>() where T : FrmBase, new()
         {
             string batch = Insert("");
+            Ui.Sql("UPDATE roll_plan SET coil_wth = NULL WHERE roll_mana_no = @p1 AND seq = 1", batch);
             var messages = Ui.Run(() =>
             {
                 T screen = Ui.Open<T>();
@@ -81,6 +84,7 @@ namespace Tests
         public static void TickFillsDetails<T>() where T : FrmBase, new()
         {
             string batch = Insert("厂");
+            Ui.Sql("UPDATE roll_plan SET old_sampl_no = coil_no WHERE roll_mana_no = @p1 AND seq = 4", batch);
             Ui.Run(() =>
             {
                 T screen = Ui.Open<T>();
@@ -91,6 +95,14 @@ namespace Tests
                 Assert.Equal(new[] { batch + "-A", "1260", "2.5", "订单", "2.4", batch + "C2", "21.3", "Q235", "SPCC", "厂" },
                     new[] { "ultraTextC_PIHAO", "ultraTextORD_WTH", "ultraTextORD_THK", "ultraTextORD_FL", "ultraTextACT_THK", "ultraTextH_COILNO",
                         "ultraTextH_WGT", "ultraTextpaihao", "ultraTextc_paihao", "ultraTextEditor17" }.Select(f => Text(screen, f)));
+                // A sample number without '-' is its own batch.
+                Ui.Tick(grid, 3, "SELECT_ITEM");
+                Assert.Equal(batch + "C4", Text(screen, "ultraTextC_PIHAO"));
+                // A single row has no other sample number; its details are filled all the same.
+                Ui.Get<TextBox>(screen, "textBox3").Text = batch + "C3";
+                grid = Query(screen, batch);
+                Ui.Tick(grid, 0, "SELECT_ITEM");
+                Assert.Equal(batch + "C3", Text(screen, "ultraTextH_COILNO"));
             });
         }
 
@@ -110,8 +122,11 @@ namespace Tests
                 UltraGrid grid = Query(screen, batch);
                 Ui.Tick(grid, 0, "SELECT_ITEM");
                 screen.ToolBar_Click(null, "Print");
-            }, DialogResult.Yes, DialogResult.OK, DialogResult.Yes);
-            Assert.Equal(new[] { "您确认流程卡打印信息？", "请选择打印钢卷！", "您确认流程卡打印信息？" }, messages);
+                // A new query drops the ticked coil.
+                Query(screen, batch);
+                screen.ToolBar_Click(null, "Print");
+            }, DialogResult.Yes, DialogResult.OK, DialogResult.Yes, DialogResult.Yes, DialogResult.OK);
+            Assert.Equal(new[] { "您确认流程卡打印信息？", "请选择打印钢卷！", "您确认流程卡打印信息？", "您确认流程卡打印信息？", "请选择打印钢卷！" }, messages);
             string card = Directory.GetFiles(folder).Except(before).Single();
             using (FileStream stream = File.OpenRead(card))
             {
