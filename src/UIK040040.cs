@@ -162,8 +162,7 @@ namespace Core.RallaNex.Client.UIK
                 if (ultraTabControl1.SelectedTab.Index == 0)
                 {
                     // The table is cleared before the fill so the grid shows only this query's
-                    // rows. If the call throws, the empty catch leaves the table cleared and shows
-                    // no message.
+                    // rows. If the call throws, the table stays cleared and the catch shows the error.
                     dataSet1.Tables[0].Clear();
                     ArrayList arr = new ArrayList();
                     arr.Add("UIK040040_01.SELECT");
@@ -209,7 +208,7 @@ namespace Core.RallaNex.Client.UIK
 			}
 			catch(Exception ex)
 			{
-
+                MessageBox.Show(ex.ToString());
 			}
 		}
 
@@ -457,7 +456,7 @@ namespace Core.RallaNex.Client.UIK
 			}
 			catch(Exception ex)
 			{
-                // Unlike query and delete, a failed save is shown to the user.
+                // A failed save is shown to the user.
                 MessageBox.Show(ex.ToString());
 			}
 		}
@@ -566,6 +565,7 @@ namespace Core.RallaNex.Client.UIK
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
 
         }
@@ -621,7 +621,8 @@ namespace Core.RallaNex.Client.UIK
                             ht = new Hashtable();
                             // A new sub-part row takes its parent id and name from the last row
                             // activated in ultraGrid4, not from its own cells. Before any
-                            // activation these are null.
+                            // activation these are null, the store refuses the row and the catch shows
+                            // the error.
                             ht.Add("i1", mcID);
                             ht.Add("i2", mcIDName);
                             ht.Add("i3", row.Cells["SUB_MC_ID"].Text);
@@ -705,6 +706,7 @@ namespace Core.RallaNex.Client.UIK
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
 
@@ -720,10 +722,12 @@ namespace Core.RallaNex.Client.UIK
                 // Table2 is cleared first, so a failed or empty lookup leaves no sub-parts
                 // showing.
                 dataSet1.Tables[1].Clear();
+                // mcID and mcIDName take the activated row before the sub-part query, so a failed
+                // query leaves no previous row's values behind.
+                mcID = ultraGrid4.ActiveRow.Cells["MC_ID"].Text.ToString();
+                mcIDName = ultraGrid4.ActiveRow.Cells["MC_NAME"].Text.ToString();
                 ArrayList arr = new ArrayList();
                 arr.Add("UIK040040_02.SELECT");
-                // If ActiveRow is null, the exception is caught here before mcID and mcIDName are
-                // touched.
                 arr.Add(ultraGrid4.ActiveRow.Cells["MC_ID"].Text.ToString());
                 CoreClientParam param = new CoreClientParam();
                 param.ServerName = "UIB.COM.ComDBQuery";
@@ -731,13 +735,10 @@ namespace Core.RallaNex.Client.UIK
                 param.ServerParams = new Object[] { arr };
                 param.SourceDataTable = dataSet1.Tables[1];
                 ExecuteQueryToDataTable(param, CoreInvokeType.Local);
-                // mcID and mcIDName are set only after the sub-part query succeeds. If the query
-                // throws, they keep the previous row's values while Table2 stays empty.
-                mcID = ultraGrid4.ActiveRow.Cells["MC_ID"].Text.ToString();
-                mcIDName = ultraGrid4.ActiveRow.Cells["MC_NAME"].Text.ToString();
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
 

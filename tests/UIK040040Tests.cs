@@ -150,9 +150,13 @@ namespace Tests
             string id = NewId();
             Lube(id, "s1");
             Lube(id + "b");
-            Ui.Run(() =>
+            var messages = Ui.Run(() =>
             {
                 UIK040040 screen = Open(1);
+                // Before any row is activated a new sub-part has no parent: the store refuses it.
+                UltraGrid orphans = Ui.Get<UltraGrid>(screen, "ultraGrid2");
+                Ui.Tick(orphans, AddRow(orphans, "SUB_MC_ID", id + "s0"), "CHK");
+                screen.ToolBar_Click(null, "Save1");
                 UltraGrid main = Query(screen, "ultraGrid4", id);
                 Ui.Activate(main, Find(main, "MC_ID", id + "b"));
                 Ui.Activate(main, Find(main, "MC_ID", id));
@@ -163,6 +167,8 @@ namespace Tests
                 Ui.Tick(subs, added, "CHK");
                 screen.ToolBar_Click(null, "Save1");
             });
+            Assert.Single(messages);
+            Assert.Equal(0, Ui.Sql("SELECT 1 FROM mc_lube_sub WHERE sub_mc_id = @p1", id + "s0").Rows.Count);
             var rows = Ui.Sql("SELECT mc_id, sub_mc_id, sub_mc_name, rh_ds, hdy_sj FROM mc_lube_sub WHERE mc_id LIKE @p1 || '%' ORDER BY sub_mc_id", id).Rows;
             Assert.Equal(new object[] { id, "s1", "shaft", DBNull.Value, DBNull.Value }, rows[0].ItemArray);
             Assert.Equal(new object[] { id, "s2", "gear", 4, new DateTime(2024, 6, 1) }, rows[1].ItemArray);
