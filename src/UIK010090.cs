@@ -226,7 +226,7 @@ namespace Core.RallaNex.Client.UIK
 					// checked, this selects the record being edited.
 					Infragistics.Win.UltraWinGrid.UltraGridRow oUltraGridRow = this.ultraGrid1.ActiveRow;
 
-					if(oUltraGridRow.Cells["SELECT_ITEM"].Text.ToString() != "True")
+					if(oUltraGridRow == null || oUltraGridRow.Cells["SELECT_ITEM"].Text.ToString() != "True")
 					{
 						MessageBox.Show("请选择修改行！");
 					}
@@ -344,7 +344,7 @@ namespace Core.RallaNex.Client.UIK
 
                 Infragistics.Win.UltraWinGrid.UltraGridRow oUltraGridRow = this.ultraGrid1.ActiveRow;
 
-                if(oUltraGridRow.Cells["SELECT_ITEM"].Text.ToString() != "True")
+                if(oUltraGridRow == null || oUltraGridRow.Cells["SELECT_ITEM"].Text.ToString() != "True")
                 {
                     MessageBox.Show("请选择需要删除的记录！");
                 }
@@ -394,9 +394,7 @@ namespace Core.RallaNex.Client.UIK
             }
             catch (Exception e)
             {
-                // Export errors go only to debug output, so a failed export shows nothing to the
-                // user.
-                Debug.WriteLine(e.ToString());
+                MessageBox.Show(e.ToString());
             }
         }
 

@@ -77,9 +77,8 @@ namespace Core.RallaNex.Client.UIK
             }
             catch (Exception exception)
             {
-                // Failures here, including a file that cannot be opened, only reach debug output.
-                // The user sees no message.
-                Debug.WriteLine(exception.ToString());
+                // Failures here, including a file that cannot be opened, are shown to the user.
+                MessageBox.Show(exception.ToString());
             }
         }
 
