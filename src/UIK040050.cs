@@ -620,7 +620,7 @@ namespace Core.RallaNex.Client.UIK
             this.Controls.Add(this.panel1);
             this.Name = "UIK040050";
             this.Text = "UIN060110";
-            this.Load += new System.EventHandler(this.UIK040020_Load);
+            this.Load += new System.EventHandler(this.UIK040050_Load);
             this.panel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
@@ -854,7 +854,7 @@ namespace Core.RallaNex.Client.UIK
             ComboRegType.Value = "JX";
         }
 
-        private void UIK040020_Load(object sender, EventArgs e)
+        private void UIK040050_Load(object sender, EventArgs e)
         {
             init();
         }
