@@ -73,7 +73,7 @@ namespace Core.RallaNex.Client.UIK
 		private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor_regTime;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel3;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel26;
-		private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraComboSPEC_STL_GRD;
+		private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextSPEC_STL_GRD;
 		private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter ultraGridExcelExporter1;
         private SaveFileDialog saveFileDialog1;
 		private System.ComponentModel.IContainer components = null;
@@ -201,7 +201,7 @@ namespace Core.RallaNex.Client.UIK
 					// A filled registration time marks "editing an existing record". DoInsert
 					// refuses while it is set, and DoUpdate refuses while it is empty.
 					this.ultraTextEditor_regTime.Text = strRegTime;
-					this.ultraComboSPEC_STL_GRD.Text = e.Cell.Row.Cells["SPEC_STL_GRD"].Text;
+					this.ultraTextSPEC_STL_GRD.Text = e.Cell.Row.Cells["SPEC_STL_GRD"].Text;
 					this.ultraTextcoil_thk.Text = e.Cell.Row.Cells["COIL_THK"].Text;
 					this.ultraTextcoil_wth.Text = e.Cell.Row.Cells["COIL_WTH"].Text;
 					this.ultraTextbef_wash.Text = e.Cell.Row.Cells["BEF_WASH_FSL"].Text;
@@ -226,7 +226,7 @@ namespace Core.RallaNex.Client.UIK
 					// checked, this selects the record being edited.
 					Infragistics.Win.UltraWinGrid.UltraGridRow oUltraGridRow = this.ultraGrid1.ActiveRow;
 
-					if(oUltraGridRow == null || oUltraGridRow.Cells["SELECT_ITEM"].Text.ToString() != "True")
+					if(oUltraGridRow == null || oUltraGridRow.Cells["SELECT_ITEM"].Text != "True")
 					{
 						MessageBox.Show("请选择修改行！");
 					}
@@ -249,13 +249,13 @@ namespace Core.RallaNex.Client.UIK
 						ArrayList InfoArray = new ArrayList();
 						InfoArray.Add("UIK010090_01.UPDATE");
 
-						InfoArray.Add(this.ultraTextcoil_no.Text.ToString());
-						InfoArray.Add(this.ultraComboSPEC_STL_GRD.Text.ToString());
-						InfoArray.Add(this.ultraTextcoil_thk.Text.ToString());
-						InfoArray.Add(this.ultraTextcoil_wth.Text.ToString());
-						InfoArray.Add(this.ultraTextbef_wash.Text.ToString());
-						InfoArray.Add(this.ultraTextlater_wash.Text.ToString());
-						InfoArray.Add(this.textBoxremark_info.Text.ToString());
+						InfoArray.Add(this.ultraTextcoil_no.Text);
+						InfoArray.Add(this.ultraTextSPEC_STL_GRD.Text);
+						InfoArray.Add(this.ultraTextcoil_thk.Text);
+						InfoArray.Add(this.ultraTextcoil_wth.Text);
+						InfoArray.Add(this.ultraTextbef_wash.Text);
+						InfoArray.Add(this.ultraTextlater_wash.Text);
+						InfoArray.Add(this.textBoxremark_info.Text);
 						// The modifying shift, team and user name are stamped from the logged-in
 						// user, not from the form.
 						InfoArray.Add(UserInfo.GetUserOrderText());
@@ -288,14 +288,14 @@ namespace Core.RallaNex.Client.UIK
 			{
 				try
 				{
-					if(this.ultraTextcoil_no.Text.ToString() == "")   
+					if(this.ultraTextcoil_no.Text == "")   
 					{
 						MessageBox.Show("钢卷号不允许为空！","提示");
 						return;
 					}
 					// Inserting while a grid record is loaded is refused, so an existing record's
 					// values are not saved twice.
-					if(ultraTextEditor_regTime.Text.ToString() != "")
+					if(ultraTextEditor_regTime.Text != "")
 					{
 						MessageBox.Show("请不要勾选行记录！","提示");
 						return;
@@ -306,13 +306,13 @@ namespace Core.RallaNex.Client.UIK
 					// name, in a position that update does not use.
 					InfoArray.Add("UIK010090_01.INSERT");
 
-					InfoArray.Add(this.ultraTextcoil_no.Text.ToString());
-					InfoArray.Add(this.ultraComboSPEC_STL_GRD.Text.ToString());
-					InfoArray.Add(this.ultraTextcoil_thk.Text.ToString());
-					InfoArray.Add(this.ultraTextcoil_wth.Text.ToString());
-					InfoArray.Add(this.ultraTextbef_wash.Text.ToString());
-					InfoArray.Add(this.ultraTextlater_wash.Text.ToString());
-					InfoArray.Add(this.textBoxremark_info.Text.ToString());
+					InfoArray.Add(this.ultraTextcoil_no.Text);
+					InfoArray.Add(this.ultraTextSPEC_STL_GRD.Text);
+					InfoArray.Add(this.ultraTextcoil_thk.Text);
+					InfoArray.Add(this.ultraTextcoil_wth.Text);
+					InfoArray.Add(this.ultraTextbef_wash.Text);
+					InfoArray.Add(this.ultraTextlater_wash.Text);
+					InfoArray.Add(this.textBoxremark_info.Text);
 					InfoArray.Add(UserInfo.GetUserOrderText());
 					InfoArray.Add(UserInfo.GetUserGroupText());
 					InfoArray.Add("UIK010090");
@@ -344,7 +344,7 @@ namespace Core.RallaNex.Client.UIK
 
                 Infragistics.Win.UltraWinGrid.UltraGridRow oUltraGridRow = this.ultraGrid1.ActiveRow;
 
-                if(oUltraGridRow == null || oUltraGridRow.Cells["SELECT_ITEM"].Text.ToString() != "True")
+                if(oUltraGridRow == null || oUltraGridRow.Cells["SELECT_ITEM"].Text != "True")
                 {
                     MessageBox.Show("请选择需要删除的记录！");
                 }
@@ -352,7 +352,7 @@ namespace Core.RallaNex.Client.UIK
                 {
 	                // Delete is keyed only by coil number and registration time; an empty time
 	                // means there is no stored record to address.
-	                if(oUltraGridRow.Cells["REG_DTIME"].Text.ToString() == "")
+	                if(oUltraGridRow.Cells["REG_DTIME"].Text == "")
 	                {
 		                MessageBox.Show("该记录不存在！","提示");
 		                return;
@@ -360,8 +360,8 @@ namespace Core.RallaNex.Client.UIK
 
 	                ArrayList InfoArray = new ArrayList();
 	                InfoArray.Add("UIK010090_01.delete");
-	                InfoArray.Add(oUltraGridRow.Cells["COIL_NO"].Text.ToString());
-	                InfoArray.Add(oUltraGridRow.Cells["REG_DTIME"].Text.ToString());
+	                InfoArray.Add(oUltraGridRow.Cells["COIL_NO"].Text);
+	                InfoArray.Add(oUltraGridRow.Cells["REG_DTIME"].Text);
                     
 	                CoreClientParam clientParam = new CoreClientParam();
 	                clientParam.ServerName = "UIB.COM.ComDBSave";
@@ -406,7 +406,7 @@ namespace Core.RallaNex.Client.UIK
 		{
 			this.ultraTextcoil_no.Clear();
 			this.ultraTextEditor_regTime.Clear();
-			this.ultraComboSPEC_STL_GRD.Clear();
+			this.ultraTextSPEC_STL_GRD.Clear();
 			this.ultraTextcoil_thk.Clear();
 			this.ultraTextcoil_wth.Clear();
 			this.ultraTextbef_wash.Clear();
@@ -531,7 +531,7 @@ namespace Core.RallaNex.Client.UIK
             this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
             this.ultraExpandableGroupBox1 = new Infragistics.Win.Misc.UltraExpandableGroupBox();
             this.ultraExpandableGroupBoxPanel1 = new Infragistics.Win.Misc.UltraExpandableGroupBoxPanel();
-            this.ultraComboSPEC_STL_GRD = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.ultraTextSPEC_STL_GRD = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel26 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraTextEditor_regTime = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
@@ -586,7 +586,7 @@ namespace Core.RallaNex.Client.UIK
             ((System.ComponentModel.ISupportInitialize)(this.ultraExpandableGroupBox1)).BeginInit();
             this.ultraExpandableGroupBox1.SuspendLayout();
             this.ultraExpandableGroupBoxPanel1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ultraComboSPEC_STL_GRD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTextSPEC_STL_GRD)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditor_regTime)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraTextbef_wash)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraTextlater_wash)).BeginInit();
@@ -729,7 +729,7 @@ namespace Core.RallaNex.Client.UIK
             // 
             // ultraExpandableGroupBoxPanel1
             // 
-            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.ultraComboSPEC_STL_GRD);
+            this.ultraExpandableGroupBoxPanel1.Controls.Add(this.ultraTextSPEC_STL_GRD);
             this.ultraExpandableGroupBoxPanel1.Controls.Add(this.ultraLabel26);
             this.ultraExpandableGroupBoxPanel1.Controls.Add(this.ultraTextEditor_regTime);
             this.ultraExpandableGroupBoxPanel1.Controls.Add(this.ultraLabel3);
@@ -752,20 +752,20 @@ namespace Core.RallaNex.Client.UIK
             this.ultraExpandableGroupBoxPanel1.Size = new System.Drawing.Size(1350, 89);
             this.ultraExpandableGroupBoxPanel1.TabIndex = 0;
             // 
-            // ultraComboSPEC_STL_GRD
+            // ultraTextSPEC_STL_GRD
             // 
             appearance3.BorderColor = System.Drawing.Color.Black;
             appearance3.BorderColor2 = System.Drawing.Color.Black;
             appearance3.BorderColor3DBase = System.Drawing.Color.Black;
-            this.ultraComboSPEC_STL_GRD.Appearance = appearance3;
-            this.ultraComboSPEC_STL_GRD.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-            this.ultraComboSPEC_STL_GRD.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.ultraComboSPEC_STL_GRD.Location = new System.Drawing.Point(82, 27);
-            this.ultraComboSPEC_STL_GRD.MaxLength = 40;
-            this.ultraComboSPEC_STL_GRD.Name = "ultraComboSPEC_STL_GRD";
-            this.ultraComboSPEC_STL_GRD.Size = new System.Drawing.Size(124, 21);
-            this.ultraComboSPEC_STL_GRD.TabIndex = 70;
-            this.ultraComboSPEC_STL_GRD.Tag = "";
+            this.ultraTextSPEC_STL_GRD.Appearance = appearance3;
+            this.ultraTextSPEC_STL_GRD.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.ultraTextSPEC_STL_GRD.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.ultraTextSPEC_STL_GRD.Location = new System.Drawing.Point(82, 27);
+            this.ultraTextSPEC_STL_GRD.MaxLength = 40;
+            this.ultraTextSPEC_STL_GRD.Name = "ultraTextSPEC_STL_GRD";
+            this.ultraTextSPEC_STL_GRD.Size = new System.Drawing.Size(124, 21);
+            this.ultraTextSPEC_STL_GRD.TabIndex = 70;
+            this.ultraTextSPEC_STL_GRD.Tag = "";
             // 
             // ultraLabel26
             // 
@@ -1513,7 +1513,7 @@ namespace Core.RallaNex.Client.UIK
             this.ultraExpandableGroupBox1.ResumeLayout(false);
             this.ultraExpandableGroupBoxPanel1.ResumeLayout(false);
             this.ultraExpandableGroupBoxPanel1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ultraComboSPEC_STL_GRD)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTextSPEC_STL_GRD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditor_regTime)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraTextbef_wash)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraTextlater_wash)).EndInit();

@@ -168,8 +168,8 @@ namespace Core.RallaNex.Client.UIK
                     arr.Add("UIK040040_01.SELECT");
                     // The search text goes in trimmed, in the order equipment number, then name.
                     // Empty boxes are passed as empty strings.
-                    arr.Add(textBox1.Text.ToString().Trim());
-                    arr.Add(textBox2.Text.ToString().Trim());
+                    arr.Add(textBox1.Text.Trim());
+                    arr.Add(textBox2.Text.Trim());
                     CoreClientParam param = new CoreClientParam();
                     param.ServerName = "UIB.COM.ComDBQuery";
                     param.MethodName = "doSimpleQuery";
@@ -182,8 +182,8 @@ namespace Core.RallaNex.Client.UIK
                     dataSet1.Tables[3].Clear();
                     ArrayList arr = new ArrayList();
                     arr.Add("UIK040040_04.SELECT");
-                    arr.Add(textBox1.Text.ToString().Trim());
-                    arr.Add(textBox2.Text.ToString().Trim());
+                    arr.Add(textBox1.Text.Trim());
+                    arr.Add(textBox2.Text.Trim());
                     CoreClientParam param = new CoreClientParam();
                     param.ServerName = "UIB.COM.ComDBQuery";
                     param.MethodName = "doSimpleQuery";
@@ -196,8 +196,8 @@ namespace Core.RallaNex.Client.UIK
                     dataSet1.Tables[2].Clear();
                     ArrayList arr = new ArrayList();
                     arr.Add("UIK040040_03.SELECT");
-                    arr.Add(textBox1.Text.ToString().Trim());
-                    arr.Add(textBox2.Text.ToString().Trim());
+                    arr.Add(textBox1.Text.Trim());
+                    arr.Add(textBox2.Text.Trim());
                     CoreClientParam param = new CoreClientParam();
                     param.ServerName = "UIB.COM.ComDBQuery";
                     param.MethodName = "doSimpleQuery";
@@ -299,7 +299,7 @@ namespace Core.RallaNex.Client.UIK
                     Hashtable ht = null;
                     foreach (UltraGridRow row in ultraGrid4.Rows)
                     {
-                        if (row.Cells["CHK"].Text.ToString() == "True")
+                        if (row.Cells["CHK"].Text == "True")
                         {
                             if (row.Cells["MC_ID_FLAG"].Text == "")
                             {
@@ -392,7 +392,7 @@ namespace Core.RallaNex.Client.UIK
                     Hashtable ht = null;
                     foreach (UltraGridRow row in ultraGrid3.Rows)
                     {
-                        if (row.Cells["CHK"].Text.ToString() == "True")
+                        if (row.Cells["CHK"].Text == "True")
                         {
                             if (row.Cells["MC_ID_FLAG"].Text == "")
                             {
@@ -478,7 +478,7 @@ namespace Core.RallaNex.Client.UIK
                 {
                     foreach (UltraGridRow row in ultraGrid1.Rows)
                     {
-                        if (row.Cells["CHK"].Text.ToString() == "True")
+                        if (row.Cells["CHK"].Text == "True")
                         {
                             CoreClientParam param = new CoreClientParam();
                             ht = new Hashtable();
@@ -502,7 +502,7 @@ namespace Core.RallaNex.Client.UIK
                     {
                         foreach (UltraGridRow row in ultraGrid4.Rows)
                         {
-                            if (row.Cells["CHK"].Text.ToString() == "True")
+                            if (row.Cells["CHK"].Text == "True")
                             {
                                 CoreClientParam param = new CoreClientParam();
                                 ht = new Hashtable();
@@ -522,7 +522,7 @@ namespace Core.RallaNex.Client.UIK
                     {
                         foreach (UltraGridRow row in ultraGrid2.Rows)
                         {
-                            if (row.Cells["CHK"].Text.ToString() == "True")
+                            if (row.Cells["CHK"].Text == "True")
                             {
                                 CoreClientParam param = new CoreClientParam();
                                 ht = new Hashtable();
@@ -542,7 +542,7 @@ namespace Core.RallaNex.Client.UIK
                 {
                     foreach (UltraGridRow row in ultraGrid3.Rows)
                     {
-                        if (row.Cells["CHK"].Text.ToString() == "True")
+                        if (row.Cells["CHK"].Text == "True")
                         {
                             CoreClientParam param = new CoreClientParam();
                             ht = new Hashtable();
@@ -611,7 +611,7 @@ namespace Core.RallaNex.Client.UIK
                 Hashtable ht = null;
                 foreach (UltraGridRow row in ultraGrid2.Rows)
                 {
-                    if (row.Cells["CHK"].Text.ToString() == "True")
+                    if (row.Cells["CHK"].Text == "True")
                     {
                         // New or stored is decided by MC_ID_FLAG, yet SUB_MC_ID_FLAG is what goes
                         // in i22.
@@ -724,11 +724,11 @@ namespace Core.RallaNex.Client.UIK
                 dataSet1.Tables[1].Clear();
                 // mcID and mcIDName take the activated row before the sub-part query, so a failed
                 // query leaves no previous row's values behind.
-                mcID = ultraGrid4.ActiveRow.Cells["MC_ID"].Text.ToString();
-                mcIDName = ultraGrid4.ActiveRow.Cells["MC_NAME"].Text.ToString();
+                mcID = ultraGrid4.ActiveRow.Cells["MC_ID"].Text;
+                mcIDName = ultraGrid4.ActiveRow.Cells["MC_NAME"].Text;
                 ArrayList arr = new ArrayList();
                 arr.Add("UIK040040_02.SELECT");
-                arr.Add(ultraGrid4.ActiveRow.Cells["MC_ID"].Text.ToString());
+                arr.Add(ultraGrid4.ActiveRow.Cells["MC_ID"].Text);
                 CoreClientParam param = new CoreClientParam();
                 param.ServerName = "UIB.COM.ComDBQuery";
                 param.MethodName = "doSimpleQuery";

@@ -81,7 +81,7 @@ namespace Tests
                 Ui.Tick(grid, 0, "SELECT_ITEM");
                 Ui.Tick(grid, 1, "SELECT_ITEM");
                 Assert.Equal("False", grid.Rows[0].Cells["SELECT_ITEM"].Text);
-                Assert.Equal(grid.Rows[1].Cells["SPEC_STL_GRD"].Text, Ui.Get<UltraTextEditor>(screen, "ultraComboSPEC_STL_GRD").Text);
+                Assert.Equal(grid.Rows[1].Cells["SPEC_STL_GRD"].Text, Ui.Get<UltraTextEditor>(screen, "ultraTextSPEC_STL_GRD").Text);
                 Assert.Equal(coil, Ui.Get<UltraTextEditor>(screen, "ultraTextcoil_no").Text);
                 Ui.Tick(grid, 1, "SELECT_ITEM");
                 Assert.Equal("", Ui.Get<UltraTextEditor>(screen, "ultraTextcoil_no").Text);
