@@ -287,7 +287,7 @@ namespace Core.RallaNex.Client.UIK
             if (list != null)
             {
                 int length = list.Count;
-                ValueListItem[] valueaitem = new ValueListItem[length];
+                ValueListItem[] valueItems = new ValueListItem[length];
                 for (int i = 0; i < length; i++)
                 {
                     ValueListItem item = new ValueListItem();
@@ -296,9 +296,9 @@ namespace Core.RallaNex.Client.UIK
                     String[] lstr = (String[])list[i];
                     item.DataValue = lstr[1];
                     item.DisplayText = lstr[1];
-                    valueaitem[i] = item;
+                    valueItems[i] = item;
                 }
-                ultraComboEditor1.Items.AddRange(valueaitem);
+                ultraComboEditor1.Items.AddRange(valueItems);
             }
 
             param.MethodName = "queryRollStatus";
@@ -307,16 +307,16 @@ namespace Core.RallaNex.Client.UIK
             if (list1 != null)
             {
                 int length = list1.Count;
-                ValueListItem[] valueaitem = new ValueListItem[length];
+                ValueListItem[] valueItems = new ValueListItem[length];
                 for (int i = 0; i < length; i++)
                 {
                     ValueListItem item = new ValueListItem();
                     String[] lstr = (String[])list1[i];
                     item.DataValue = lstr[1];
                     item.DisplayText = lstr[1];
-                    valueaitem[i] = item;
+                    valueItems[i] = item;
                 }
-                ultraComboEditor4.Items.AddRange(valueaitem);
+                ultraComboEditor4.Items.AddRange(valueItems);
             }
         }
 
@@ -417,17 +417,17 @@ namespace Core.RallaNex.Client.UIK
                     // The list carries no names, so the order of the Add calls is the only thing
                     // tying each value to its place on the flow card; inserting or reordering an
                     // entry shifts every value after it.
-                    ArrayList paranmeters = new ArrayList();
-                    paranmeters.Add(ultraTextC_PIHAO.Text.Trim());       //批号
-                    paranmeters.Add(ultraTextpaihao.Text.Trim());        //轧制批次号
-                    paranmeters.Add(ultraTextH_COILNO.Text.Trim());      //钢卷号
+                    ArrayList parameters = new ArrayList();
+                    parameters.Add(ultraTextC_PIHAO.Text.Trim());       //批号
+                    parameters.Add(ultraTextpaihao.Text.Trim());        //轧制批次号
+                    parameters.Add(ultraTextH_COILNO.Text.Trim());      //钢卷号
                     ord_thk = ultraTextORD_THK.Text.Trim();
                     ord_wth = ultraTextORD_WTH.Text.Trim();
                     // Thickness and width are joined with "*", for example "0.5" and "1250" give
                     // "0.5*1250"; two empty fields give "*" alone.
-                    paranmeters.Add(ord_thk + "*" + ord_wth);            //规格
-                    paranmeters.Add(ultraTextH_WGT.Text.Trim());         //标重
-                    paranmeters.Add(ultraTextc_paihao.Text.Trim());      //顺序卷批次号
+                    parameters.Add(ord_thk + "*" + ord_wth);            //规格
+                    parameters.Add(ultraTextH_WGT.Text.Trim());         //标重
+                    parameters.Add(ultraTextc_paihao.Text.Trim());      //顺序卷批次号
 
                     //从结晶条采取获取生产线
                     string production_line = ultraGrid1.Rows[coil_no_index].Cells["PROD_LINE"].Value.ToString().Trim();   //生产线
@@ -438,42 +438,42 @@ namespace Core.RallaNex.Client.UIK
                     // one, gives "是".
                     if (SM_CFNM == "示范制造厂")
                     {
-                        paranmeters.Add("否");    //顺序卷
+                        parameters.Add("否");    //顺序卷
                     }
                     else
                     {
-                        paranmeters.Add("是");    //顺序卷
+                        parameters.Add("是");    //顺序卷
                     }
 
                     // Only the exact value "L" selects the continuous annealing set; any other
                     // line, including an empty one, gets the main rolling set.
                     if (production_line == "L")
                     {
-                        paranmeters.Add("否");      //主轧区
-                        paranmeters.Add("连退");    //轧机名称
-                        paranmeters.Add("是");      //酸轧区
+                        parameters.Add("否");      //主轧区
+                        parameters.Add("连退");    //轧机名称
+                        parameters.Add("是");      //酸轧区
                     }
                     else
                     {
-                        paranmeters.Add("是");  //主轧区
-                        paranmeters.Add("酸轧成品");   //轧机名称
-                        paranmeters.Add("否");       //酸轧区
+                        parameters.Add("是");  //主轧区
+                        parameters.Add("酸轧成品");   //轧机名称
+                        parameters.Add("否");       //酸轧区
                     }
 
                     // Any failure while building or printing the card ends in the same message,
                     // and the exception details are not shown.
                     try
                     {
-                        var salePrinter = new PrintSolution.ExcelPrinter("FlowCard.xml", paranmeters);
-                        salePrinter.PageSetup.IsCustom = true;
+                        var printer = new PrintSolution.ExcelPrinter("FlowCard.xml", parameters);
+                        printer.PageSetup.IsCustom = true;
 
                         //边距设置
-                        salePrinter.PageSetup.TopMargin = 40;
-                        salePrinter.PageSetup.BottomMargin = 1;
-                        salePrinter.PageSetup.LeftMargin = 25;
-                        salePrinter.PageSetup.RightMargin = 0.5;
-                        salePrinter.Orientation = PrintSolution.Printer.Library.ExcelPrintOrientation.Landscape;
-                        salePrinter.printExcel();
+                        printer.PageSetup.TopMargin = 40;
+                        printer.PageSetup.BottomMargin = 1;
+                        printer.PageSetup.LeftMargin = 25;
+                        printer.PageSetup.RightMargin = 0.5;
+                        printer.Orientation = PrintSolution.Printer.Library.ExcelPrintOrientation.Landscape;
+                        printer.printExcel();
                     }
                     catch (System.Exception)
                     {
@@ -518,10 +518,10 @@ namespace Core.RallaNex.Client.UIK
                 // from the 1st to the 1st of the next 31-day month is not. The actual finish range
                 // is checked first, and the plan range only matters when that one is incomplete or
                 // too long.
-                if ("".Equals(date_to1) || "".Equals(date_to2) || ((TimeSpan)(ultraDateTimeEditor4.DateTime - ultraDateTimeEditor3.DateTime)).Days > 30)
+                if ("".Equals(date_to1) || "".Equals(date_to2) || (ultraDateTimeEditor4.DateTime - ultraDateTimeEditor3.DateTime).Days > 30)
                 {
                     //轧辊计划时间
-                    if ("".Equals(date_from1) || "".Equals(date_from2) || ((TimeSpan)(ultraDateTimeEditor2.DateTime - ultraDateTimeEditor1.DateTime)).Days > 30)
+                    if ("".Equals(date_from1) || "".Equals(date_from2) || (ultraDateTimeEditor2.DateTime - ultraDateTimeEditor1.DateTime).Days > 30)
                     {
                         MessageBox.Show("请选择合适的查询条件后再进行查询操作，否则导致数据量过大！");
                         return;
@@ -558,7 +558,7 @@ namespace Core.RallaNex.Client.UIK
                 // at least as wide as the order.
                 Color newcolor = Color.FromArgb(255, 255, 255);
 
-                string status_cd001 = rows[i]["STATUS_CD"].ToString().Trim();
+                string row_status = rows[i]["STATUS_CD"].ToString().Trim();
                 // An empty or non-numeric width reads as NaN, so the width check below does not
                 // apply to that row.
                 double coil_width, ord_width;
@@ -569,9 +569,9 @@ namespace Core.RallaNex.Client.UIK
                 // Status decides the colour first; the width check only applies to coils in
                 // rolling or with an unlisted status. For example, a coil width of 1250 against an
                 // order width of 1260 turns a rolling row SandyBrown instead of green.
-                if ("轧制吊销".Equals(status_cd001))
+                if ("轧制吊销".Equals(row_status))
                     newcolor = Color.FromArgb(255, 128, 128);
-                else if ("轧制进行".Equals(status_cd001))
+                else if ("轧制进行".Equals(row_status))
                 {
                     newcolor = Color.FromArgb(0, 192, 0);
 
@@ -580,11 +580,11 @@ namespace Core.RallaNex.Client.UIK
                         newcolor = Color.SandyBrown;
                     }
                 }
-                else if ("轧制完成".Equals(status_cd001))
+                else if ("轧制完成".Equals(row_status))
                     newcolor = Color.FromArgb(192, 255, 192);
-                else if ("上料完成".Equals(status_cd001))
+                else if ("上料完成".Equals(row_status))
                     newcolor = Color.FromArgb(192, 192, 255);
-                else if ("轧废".Equals(status_cd001))
+                else if ("轧废".Equals(row_status))
                     newcolor = Color.FromArgb(192, 192, 192);
                 else
                 {

@@ -318,7 +318,7 @@ namespace Core.RallaNex.Client.UIK
                 if (this.saveFileDialog1.ShowDialog(this) == DialogResult.OK)
                 {
                     // Export directly to Excel without formatting. 
-                    String exporFilePath = saveFileDialog1.FileName;
+                    String exportFilePath = saveFileDialog1.FileName;
 
                     //隐藏阳光表印
                     this.ultraGrid1.DisplayLayout.Bands[0].Columns["SELECT_ITEM"].Hidden = true;
@@ -351,10 +351,10 @@ namespace Core.RallaNex.Client.UIK
                     // come first.
                     try
                     {
-                        ultraGridExcelExporter1.Export(ultraGrid1, exporFilePath);
+                        ultraGridExcelExporter1.Export(ultraGrid1, exportFilePath);
 
                         // This example uses the Process class to open an Excel Worksheet directly from the code. 
-                        System.Diagnostics.Process.Start(exporFilePath);
+                        System.Diagnostics.Process.Start(exportFilePath);
                     }
                     finally
                     {
@@ -418,51 +418,51 @@ namespace Core.RallaNex.Client.UIK
                     // The printer receives these values in the order they are added, ten in all:
                     // six field values, the SM_CFNM flag, then the three production-line values.
                     // Reordering the Add calls reorders what ExcelPrinter gets.
-                    ArrayList arrDate = new ArrayList();
-                    arrDate.Add(this.ultraTextC_PIHAO.Text.Trim());
-                    arrDate.Add(this.ultraTextpaihao.Text.Trim());
-                    arrDate.Add(this.ultraTextH_COILNO.Text.Trim());
+                    ArrayList arrData = new ArrayList();
+                    arrData.Add(this.ultraTextC_PIHAO.Text.Trim());
+                    arrData.Add(this.ultraTextpaihao.Text.Trim());
+                    arrData.Add(this.ultraTextH_COILNO.Text.Trim());
                     ORD_THK = this.ultraTextORD_THK.Text.Trim();
                     ORD_WTH = this.ultraTextORD_WTH.Text.Trim();
                     // Thickness and width are joined with "*": "1.2" and "1250" give "1.2*1250",
                     // and an empty thickness gives "*1250".
-                    arrDate.Add(ORD_THK + "*" + ORD_WTH);
-                    arrDate.Add(this.ultraTextH_WGT.Text.Trim());
-                    arrDate.Add(this.ultraTextc_paihao.Text.Trim());
+                    arrData.Add(ORD_THK + "*" + ORD_WTH);
+                    arrData.Add(this.ultraTextH_WGT.Text.Trim());
+                    arrData.Add(this.ultraTextc_paihao.Text.Trim());
 
                     // These two values come from the grid row at coil_no_index, while the values
                     // above come from the text editors.
-                    string doForm = this.ultraGrid1.Rows[this.coil_no_index].Cells["PROD_LINE"].Value.ToString().Trim();
-                    string isYFRX = this.ultraGrid1.Rows[this.coil_no_index].Cells["SM_CFNM"].Value.ToString().Trim();
+                    string production_line = this.ultraGrid1.Rows[this.coil_no_index].Cells["PROD_LINE"].Value.ToString().Trim();
+                    string factory_name = this.ultraGrid1.Rows[this.coil_no_index].Cells["SM_CFNM"].Value.ToString().Trim();
                     // An exact match against this one fixed name gives "否"; any other value,
                     // including empty, gives "是".
-                    if(isYFRX == "示范板带科技集团")
+                    if(factory_name == "示范板带科技集团")
                     {
-                        arrDate.Add("否");
+                        arrData.Add("否");
                     }
                     else
                     {
-                        arrDate.Add("是");
+                        arrData.Add("是");
                     }
                     
                     // Only "L" takes the first set of three values; every other line code,
                     // including empty, takes the second.
-                    if(doForm == "L")
+                    if(production_line == "L")
                     {
-                        arrDate.Add("否");
-                        arrDate.Add("连退");
-                        arrDate.Add("是");
+                        arrData.Add("否");
+                        arrData.Add("连退");
+                        arrData.Add("是");
                     }
                     else
                     {
-                        arrDate.Add("是");
-                        arrDate.Add("酸轧成品");
-                        arrDate.Add("否");
+                        arrData.Add("是");
+                        arrData.Add("酸轧成品");
+                        arrData.Add("否");
                     }
                     #region 打印
                     try
                     {
-                        ExcelPrinter prtl = new ExcelPrinter("FlowCard.xml", arrDate);
+                        ExcelPrinter prtl = new ExcelPrinter("FlowCard.xml", arrData);
 
                         prtl.PageSetup.IsCustom = true;
                         prtl.PageSetup.TopMargin = 40;
@@ -494,18 +494,18 @@ namespace Core.RallaNex.Client.UIK
         {
             bool is_null_b = false;
             string rollManaNo = this.ultraComboEditor1.Text.Trim();
-            string paici_len = this.ultraComboEditor4.Text.Trim();
+            string plan_status = this.ultraComboEditor4.Text.Trim();
             // A cleared editor yields an empty string; a set date is sent as eight digits, year
             // then month then day.
             string date_from = this.ultraDateTimeEditor1.Value == null?"":ultraDateTimeEditor1.DateTime.ToString("yyyyMMdd");
-            string date_to = this.ultraDateTimeEditor2.Value == null ? "" : ultraDateTimeEditor2.DateTime.ToString("yyyyMMdd");;
-            string date_from_2 = this.ultraDateTimeEditor3.Value == null ? "" : ultraDateTimeEditor3.DateTime.ToString("yyyyMMdd"); ;
-            string date_to_2 = this.ultraDateTimeEditor4.Value == null ? "" : ultraDateTimeEditor4.DateTime.ToString("yyyyMMdd"); ;
+            string date_to = this.ultraDateTimeEditor2.Value == null ? "" : ultraDateTimeEditor2.DateTime.ToString("yyyyMMdd");
+            string date_from_2 = this.ultraDateTimeEditor3.Value == null ? "" : ultraDateTimeEditor3.DateTime.ToString("yyyyMMdd");
+            string date_to_2 = this.ultraDateTimeEditor4.Value == null ? "" : ultraDateTimeEditor4.DateTime.ToString("yyyyMMdd");
             string coil_no = this.textBox3.Text.Trim();
             string pp_no = this.textBox1.Text.Trim();
-            if ("".Equals(rollManaNo) && "".Equals(coil_no) && "".Equals(paici_len))
+            if ("".Equals(rollManaNo) && "".Equals(coil_no) && "".Equals(plan_status))
             {
-                // When the plan number, coil number and ultraComboEditor4 are all empty, one of
+                // When the plan number, coil number and plan status are all empty, one of
                 // the two date pairs must have both ends set and span at most 30 whole days. The
                 // second pair is checked first, and the first pair only if the second fails. Dates
                 // 30 days apart pass; 31 days apart are refused. The batch number alone never
@@ -532,7 +532,7 @@ namespace Core.RallaNex.Client.UIK
             cp.MethodName = "queryRollPlan";
             // These are passed by position, so this order must stay aligned with what
             // queryRollPlan reads. A new filter has to go into the same slot on both sides.
-            cp.ServerParams = new object[] { rollManaNo, paici_len, date_from, date_to, date_from_2, date_to_2, coil_no, pp_no ,is_null_b };
+            cp.ServerParams = new object[] { rollManaNo, plan_status, date_from, date_to, date_from_2, date_to_2, coil_no, pp_no ,is_null_b };
             cp.SourceDataTable = this.dataSet1.Tables[0];
             this.ExecuteQueryToDataTable(cp, CoreInvokeType.Internal);
             DataRowCollection drs = this.dataSet1.Tables[0].Rows;
