@@ -462,11 +462,11 @@ namespace Core.RallaNex.Client.UIK
 		}
 
         /// <summary>
-        /// str matters only on tab 1. "S" deletes ticked ultraGrid4 rows and "X" deletes ticked
+        /// level matters only on tab 1. "S" deletes ticked ultraGrid4 rows and "X" deletes ticked
         /// ultraGrid2 sub-parts. On tabs 0 and 2 it is ignored, so "Delete" and "Delete1" do the
         /// same thing there.
         /// </summary>
-        public void DoDelete(String str)
+        public void DoDelete(String level)
         {
             try
             {
@@ -498,7 +498,7 @@ namespace Core.RallaNex.Client.UIK
                 }
                 else if (ultraTabControl1.SelectedTab.Index == 1)
                 {
-                    if (str == "S")
+                    if (level == "S")
                     {
                         foreach (UltraGridRow row in ultraGrid4.Rows)
                         {
@@ -518,7 +518,7 @@ namespace Core.RallaNex.Client.UIK
                             }
                         }
                     }
-                    else if (str == "X")
+                    else if (level == "X")
                     {
                         foreach (UltraGridRow row in ultraGrid2.Rows)
                         {

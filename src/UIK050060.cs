@@ -94,9 +94,7 @@ namespace Core.RallaNex.Client.UIK
             string startRollTime;
             string endRollTime;
             CoreClientParam queryRollIdParam;
-            CoreClientParam areaRollIdParam;
             DataTable queryRollId;
-            DataTable area;
             try
             {
                 queryStandId = "";
@@ -105,9 +103,7 @@ namespace Core.RallaNex.Client.UIK
                 startRollTime = "";
                 endRollTime = "";
                 queryRollIdParam = new CoreClientParam();
-                areaRollIdParam = new CoreClientParam();
                 queryRollId = new DataTable();
-                area = new DataTable();
                 // "Query all" sends every filter empty with isClick false. Only this path sends
                 // false.
                 if (this.ultraCheckEditor1.Checked)
@@ -689,18 +685,14 @@ namespace Core.RallaNex.Client.UIK
         /// </summary>
         public override void ToolBar_Click(object sender, string ToolbarKey)
         {
-            string key;
-            if ((key = ToolbarKey) != null)
+            switch (ToolbarKey)
             {
-                if (!(key == "Query"))
-                {
-                    if (key == "Export")
-                    {
-                        this.DoExport();
-                    }
-                    return;
-                }
-                this.DoQuery();
+                case "Query":
+                    this.DoQuery();
+                    break;
+                case "Export":
+                    this.DoExport();
+                    break;
             }
         }
 
