@@ -728,7 +728,7 @@ namespace Core.RallaNex.Client.UIK
                 mcIDName = ultraGrid4.ActiveRow.Cells["MC_NAME"].Text;
                 ArrayList arr = new ArrayList();
                 arr.Add("UIK040040_02.SELECT");
-                arr.Add(ultraGrid4.ActiveRow.Cells["MC_ID"].Text);
+                arr.Add(mcID);
                 CoreClientParam param = new CoreClientParam();
                 param.ServerName = "UIB.COM.ComDBQuery";
                 param.MethodName = "doSimpleQuery";
